@@ -159,7 +159,7 @@ namespace RewriteTool
             }
 
             // Ghi File output
-            string outputFile = Directory.GetCurrentDirectory() + "\\format" + ext;
+            string outputFile = Path.Combine(Directory.GetCurrentDirectory(), "format" + ext);
             var SW = new StreamWriter(outputFile, false);
             SW.Write(tempDna);
             SW.Close();

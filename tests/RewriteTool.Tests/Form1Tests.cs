@@ -50,9 +50,21 @@ namespace RewriteTool.Tests
         }
 
         [Fact]
+        public void FormatJoinsEachRecordIntoTheStartFolder()
+        {
+            string file = TempFile(">seq1 first\r\nACGT\r\nTTGA\r\nCC\r\n\r\n>seq2 second\r\nGGCC\r\n");
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(file));
+            var form = Press(0, f => f.Button2, file);
+            string output = Path.Combine(Path.GetDirectoryName(file), "format.fa");
+            Assert.Equal(">seq1 first\r\nACGTTTGACC\r\n>seq2 second\r\nGGCC\r\n", File.ReadAllText(output));
+            Assert.Equal("New file is " + output, form.Label2.Text);
+        }
+
+        [Fact]
         public void CancelledDialogSaysTheFileCanNotBeOpened()
         {
             Assert.Equal("Error: Can not open file", Press(1, f => f.Button1, null).Label1.Text);
+            Assert.Equal("Error: Can not open file", Press(0, f => f.Button2, null).Label2.Text);
         }
     }
 }
