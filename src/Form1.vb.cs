@@ -50,14 +50,14 @@ namespace RewriteTool
 
             var dnas = new Dna[count];
 
-            for (int i = 0, loopTo = unchecked(dnas.Length - 1); i <= loopTo; i++)
+            for (int i = 0; i < dnas.Length; i++)
                 dnas[i] = new Dna();
 
             int name = 0;
             bool isName = true;
             var words = tempDna.Split('$');
 
-            for (int i = 0, loopTo1 = words.Length - 1; i <= loopTo1; i++)
+            for (int i = 0; i < words.Length; i++)
             {
                 string word = words[i];
 
@@ -80,17 +80,15 @@ namespace RewriteTool
                 isName = !isName;
             }
 
-            for (int i = 0, loopTo2 = unchecked(dnas.Length - 1); i <= loopTo2; i++)
+            for (int i = 0; i < dnas.Length; i++)
             {
                 if ((dnas[i].name ?? "") != (""))
                 {
-                    int temp = i + 1;
-                    for (int j = temp, loopTo3 = unchecked(dnas.Length - 1); j <= loopTo3; j++)
+                    for (int j = i + 1; j < dnas.Length; j++)
                     {
                         if (string.Equals(dnas[i].seq, dnas[j].seq))
                         {
-                            var tController = TextBox1;
-                            tController.Text = tController.Text + dnas[i].name + "==\r\n" + dnas[j].name + "\r\n\r\n";
+                            TextBox1.Text = TextBox1.Text + dnas[i].name + "==\r\n" + dnas[j].name + "\r\n\r\n";
                             dnas[j].name = "";
                             dnas[j].seq = "";
                         }
@@ -137,17 +135,16 @@ namespace RewriteTool
             // Xóa các kí tự "\r\n" nằm giữa
             int sepFilePrePos = 0;
             int sepFilePos = 0;
-            int a = 0;
-            for (a = 0; (a < unchecked(Strings.Len(tempDna) - 1)) & (a != -1); a = sepFilePos)
+            for (int a = 0; (a < Strings.Len(tempDna) - 1) & (a != -1); a = sepFilePos)
             {
                 a = tempDna.IndexOf(">", a);
                 if (a == -1)
                     break;
-                sepFilePos = tempDna.IndexOf(">", checked(a + 1));
+                sepFilePos = tempDna.IndexOf(">", a + 1);
                 if (sepFilePos == -1)
                     sepFilePos = Strings.Len(tempDna);
                 sepFilePrePos = tempDna.IndexOf("\r\n", a);
-                sepFilePrePos = tempDna.IndexOf("\r\n", checked(sepFilePrePos + 1));
+                sepFilePrePos = tempDna.IndexOf("\r\n", sepFilePrePos + 1);
                 while ((sepFilePrePos < (sepFilePos - 2)) & (sepFilePrePos != -1))
                 {
                     tempDna = tempDna.Remove(sepFilePrePos, 2);
