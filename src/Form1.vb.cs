@@ -29,7 +29,7 @@ namespace RewriteTool
                 FilePath = OpenFileDialog1.FileName;
 
             }
-            if ((FilePath ?? "") != (""))
+            if (!string.IsNullOrEmpty(FilePath))
             {
                 Label1.Text = "Finding repetitions ...";
 
@@ -82,7 +82,7 @@ namespace RewriteTool
 
             for (int i = 0; i < dnas.Length; i++)
             {
-                if ((dnas[i].name ?? "") != (""))
+                if (!string.IsNullOrEmpty(dnas[i].name))
                 {
                     for (int j = i + 1; j < dnas.Length; j++)
                     {
@@ -113,7 +113,7 @@ namespace RewriteTool
                 FilePath = OpenFileDialog1.FileName;
 
             }
-            if ((FilePath ?? "") == (""))
+            if (string.IsNullOrEmpty(FilePath))
             {
                 Label2.Text = "Error: Can not open file";
                 return;
@@ -129,13 +129,13 @@ namespace RewriteTool
 
             // xóa các dòng trống
 
-            while ((tempDna.IndexOf("\r\n\r\n") >= 0))
+            while (tempDna.IndexOf("\r\n\r\n") >= 0)
                 tempDna = Strings.Replace(tempDna, "\r\n\r\n", "\r\n");
 
             // Xóa các kí tự "\r\n" nằm giữa
             int sepFilePrePos = 0;
             int sepFilePos = 0;
-            for (int a = 0; (a < Strings.Len(tempDna) - 1) & (a != -1); a = sepFilePos)
+            for (int a = 0; a < Strings.Len(tempDna) - 1 && a != -1; a = sepFilePos)
             {
                 a = tempDna.IndexOf(">", a);
                 if (a == -1)
@@ -145,7 +145,7 @@ namespace RewriteTool
                     sepFilePos = Strings.Len(tempDna);
                 sepFilePrePos = tempDna.IndexOf("\r\n", a);
                 sepFilePrePos = tempDna.IndexOf("\r\n", sepFilePrePos + 1);
-                while ((sepFilePrePos < (sepFilePos - 2)) & (sepFilePrePos != -1))
+                while (sepFilePrePos < sepFilePos - 2 && sepFilePrePos != -1)
                 {
                     tempDna = tempDna.Remove(sepFilePrePos, 2);
                     sepFilePos = tempDna.IndexOf(">", sepFilePrePos);
