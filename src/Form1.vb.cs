@@ -53,7 +53,7 @@ namespace RewriteTool
             for (int i = 0; i < dnas.Length; i++)
                 dnas[i] = new Dna();
 
-            int name = 0;
+            int dnaIndex = 0;
             bool isName = true;
             var words = tempDna.Split('$');
 
@@ -61,7 +61,7 @@ namespace RewriteTool
             {
                 string word = words[i];
 
-                if (name >= count)
+                if (dnaIndex >= count)
                     break;
 
                 if (isName)
@@ -69,12 +69,12 @@ namespace RewriteTool
                     int index = word.IndexOf(" ");
                     if (index > 0)
                         word = word.Substring(0, index);
-                    dnas[name].name = word;
+                    dnas[dnaIndex].name = word;
                 }
                 else
                 {
-                    dnas[name].seq = word;
-                    name += 1;
+                    dnas[dnaIndex].seq = word;
+                    dnaIndex += 1;
                 }
 
                 isName = !isName;
